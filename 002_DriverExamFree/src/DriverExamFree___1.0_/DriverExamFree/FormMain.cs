@@ -30,7 +30,7 @@ namespace DriverExamFree
 			InitializeComponent();
 			try
 			{
-				access=new Access(System.Windows.Forms.Application.StartupPath + @"\Data.Dat","YOUR_DATABASE_PASSWORD",Access.DataBaseType.Access);
+				access=new DataAccess(System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath,"Data.Dat"),"YOUR_DATABASE_PASSWORD",Access.DataBaseType.Access97_Access2003);
 			}
 			catch(Exception ex)
 			{
