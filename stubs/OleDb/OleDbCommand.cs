@@ -1,5 +1,8 @@
 // Stand-in for System.Data.OleDb.OleDbCommand: wraps a Mono.Data.Sqlite command
-// (see OleDbConnection.cs).
+// (see OleDbConnection.cs). The two Jet statements that Access.DeleteRepeat sends are turned
+// into what SQLite takes: "Delete * From T" into a plain delete, and "ALTER TABLE T ADD
+// CONSTRAINT C PRIMARY KEY (cols)" into a unique index C_T on those columns.
+using System.Text.RegularExpressions;
 using Mono.Data.Sqlite;
 
 namespace System.Data.OleDb
@@ -20,8 +23,16 @@ namespace System.Data.OleDb
 
 		public OleDbCommand(string cmdText,OleDbConnection connection,OleDbTransaction transaction)
 		{
-			this.sqliteCmd=new SqliteCommand(cmdText,connection.sqliteCn);
+			this.sqliteCmd=new SqliteCommand(JetToSqlite(cmdText),connection.sqliteCn);
 			this.Transaction=transaction;
+		}
+
+		private static string JetToSqlite(string cmdText)
+		{
+			cmdText=Regex.Replace(cmdText,@"^\s*Delete\s+\*\s+From\s+","Delete From ",RegexOptions.IgnoreCase);
+			return Regex.Replace(cmdText,
+				@"^\s*ALTER\s+TABLE\s+(\w+)\s+ADD\s+CONSTRAINT\s+(\w+)\s+PRIMARY\s+KEY\s*(\(.*\))\s*$",
+				"CREATE UNIQUE INDEX $2_$1 ON $1 $3",RegexOptions.IgnoreCase|RegexOptions.Singleline);
 		}
 
 		public CommandType CommandType
