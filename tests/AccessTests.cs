@@ -191,11 +191,14 @@ namespace DriverExamFree.Tests
 			foreach(string tableName in new string[]{"Repeat1","Repeat2"})
 			{
 				this.access.ExeDMLSegment("Create Table "+tableName+"(A INTEGER,B TEXT,C TEXT)");
-				this.access.ExeDMLSegment("Insert Into "+tableName+" Values(1,'x','a'),(2,'x','b'),(1,'x','c'),(1,'y','d'),(2,'x','e')");
+				this.access.ExeDMLSegment("Insert Into "+tableName+" Values(1,'x','a'),(2,'x','b'),(1,'x','c'),(1,'y','d'),(2,'x','e'),(3,'45','g'),(34,'5','h')");
 				this.access.DeleteRepeat(tableName,"A,B");
-				Assert.Equal("3",this.access.GetComputMessage("Select Count(*) From "+tableName));
-				Assert.Equal("3",this.access.GetComputMessage("Select Count(*) From (Select Distinct A,B From "+tableName+")"));
+				Assert.Equal("5",this.access.GetComputMessage("Select Count(*) From "+tableName));
+				Assert.Equal("5",this.access.GetComputMessage("Select Count(*) From (Select Distinct A,B From "+tableName+")"));
 				Assert.ThrowsAny<Exception>(()=>this.access.ExeDMLSegment("Insert Into "+tableName+" Values(1,'y','f')"));
+				//已有主键时加不上，表中的数据不变
+				Assert.ThrowsAny<Exception>(()=>this.access.DeleteRepeat(tableName,"A,B"));
+				Assert.Equal("5",this.access.GetComputMessage("Select Count(*) From "+tableName));
 			}
 		}
 

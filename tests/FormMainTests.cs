@@ -86,6 +86,34 @@ namespace DriverExamFree.Tests
 			int[] order=this.Get<int[]>("questionOrder").Skip(1).ToArray();
 			Assert.Equal(Enumerable.Range(1,1500),order.OrderBy(i=>i));
 			Assert.NotEqual(Enumerable.Range(1,1500),order);
+			//每次启动程序，随机的顺序都不同
+			Assert.NotEqual(Start.RandomOrder(),Start.RandomOrder());
+		}
+
+		/// <summary>
+		/// 在新的应用程序域里启动一次程序，点随机练习。
+		/// </summary>
+		public class Start : MarshalByRefObject
+		{
+			public int[] RandomOrderHere()
+			{
+				FormMain form=new FormMain();
+				typeof(FormMain).GetMethod("buttonRandom_Click",BindingFlags.NonPublic|BindingFlags.Instance).Invoke(form,new object[]{null,EventArgs.Empty});
+				return (int[])typeof(FormMain).GetField("questionOrder",BindingFlags.NonPublic|BindingFlags.Instance).GetValue(form);
+			}
+
+			public static int[] RandomOrder()
+			{
+				AppDomain domain=AppDomain.CreateDomain("Start",null,AppDomain.CurrentDomain.SetupInformation);
+				try
+				{
+					return ((Start)domain.CreateInstanceAndUnwrap(typeof(Start).Assembly.FullName,typeof(Start).FullName)).RandomOrderHere();
+				}
+				finally
+				{
+					AppDomain.Unload(domain);
+				}
+			}
 		}
 
 		[Fact]

@@ -40,7 +40,7 @@ namespace AccessFunctionIISimple
 				accessCn=new OleDbConnection(connString);
 				accessCn.Open();
 				accessCn.Close();
-				dataBasePath=filePath.Substring(0,filePath.Length-4);
+				dataBasePath=Path.ChangeExtension(filePath,null);
 			}
 			catch(Exception exp)
 			{
@@ -155,25 +155,30 @@ namespace AccessFunctionIISimple
 			try
 			{
 				OpenDataBase();
+				//在一个事务里清除、加主键、写回，出错时关闭连接即回滚
+				OleDbTransaction tran=GetNewTransaction();
 				DataTable aTable=GetDataTable("Select * From "+tableName+
-					" Order By "+columnNames);
+					" Order By "+columnNames,tran);
 				//列名数组
 				string []ColumnNameArray=columnNames.Split(',');
 				//现行号的主键的值
 				string curNumber="",tempNumber="";
-				//用现行号构建的主键的串
-				foreach(string item in ColumnNameArray)
+				if(aTable.Rows.Count>0)
 				{
-					curNumber+=aTable.Rows[0][item].ToString();
+					//用现行号构建的主键的串，各列的值后加\0分隔
+					foreach(string item in ColumnNameArray)
+					{
+						curNumber+=aTable.Rows[0][item].ToString()+"\0";
+					}
+					//加入新修改而没有修改到数据库的行
+					aTable.Rows[0].SetAdded();
 				}
-				//加入新修改而没有修改到数据库的行
-				aTable.Rows[0].SetAdded();
 				
 				for(int j=1;j<aTable.Rows.Count;j++)
 				{
 					foreach(string item in ColumnNameArray)
 					{
-						tempNumber+=aTable.Rows[j][item].ToString();
+						tempNumber+=aTable.Rows[j][item].ToString()+"\0";
 					}
 					if(tempNumber==curNumber)
 					{
@@ -188,16 +193,18 @@ namespace AccessFunctionIISimple
 					}
 					tempNumber="";
 				}
-				ExeDMLSegment("Delete * From "+tableName);
+				ExeDMLSegment("Delete * From "+tableName,tran);
 				
 				ExeDMLSegment("ALTER TABLE "+tableName+" ADD CONSTRAINT PRIMARY_KEY "+
-					" PRIMARY KEY ("+columnNames+")");
-				Update(tableName,aTable);
+					" PRIMARY KEY ("+columnNames+")",tran);
+				Update(tableName,aTable,tran);
+				tran.Commit();
 				CloseDataBase();
 			}
 			catch(Exception exp)
 			{
 				WriterLogMessage("执行清除重复时出现错误，错误信息为："+exp.Message);
+				CloseDataBase();
 				throw exp;
 			}
 		}
@@ -410,6 +417,7 @@ namespace AccessFunctionIISimple
 			catch(Exception exp)
 			{
 				WriterLogMessage("在GetDataTable中执行"+sql+"时出现错误，错误信息为："+exp.Message);
+				CloseDataBase();
 				throw exp;
 			}
 		}

@@ -28,6 +28,7 @@ namespace DriverExamFree
 			// Windows 窗体设计器支持所必需的
 			//
 			InitializeComponent();
+			Microsoft.VisualBasic.VBMath.Randomize();
 			try
 			{
 				access=new DataAccess(System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath,"Data.Dat"),"YOUR_DATABASE_PASSWORD",Access.DataBaseType.Access97_Access2003);
@@ -35,6 +36,9 @@ namespace DriverExamFree
 			catch(Exception ex)
 			{
 				MessageBox.Show("打开数据库时出现错误：" + ex.Message);
+				this.buttonOrder.Enabled=false;
+				this.buttonRandom.Enabled=false;
+				this.buttonExam.Enabled=false;
 			}
 		}
 		#endregion 
@@ -72,6 +76,7 @@ namespace DriverExamFree
 			this.showQuestion();
 			this.labelTime.Visible=false;
 			this.buttonFinish.Visible=false;
+			this.timerTick.Enabled=false;
 		}
 		#endregion
 		
@@ -101,6 +106,7 @@ namespace DriverExamFree
 			this.showQuestion();
 			this.labelTime.Visible=false;
 			this.buttonFinish.Visible=false;
+			this.timerTick.Enabled=false;
 		}
 		#endregion
 
