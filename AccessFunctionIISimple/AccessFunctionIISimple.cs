@@ -70,7 +70,7 @@ namespace AccessFunctionIISimple
 		{
 			try
 			{
-				if((int)accessCn.State==(int)ConnectionState.Closed)
+				if(accessCn.State==ConnectionState.Closed)
 				{
 					accessCn.Open();
 				}
@@ -350,12 +350,10 @@ namespace AccessFunctionIISimple
 		/// <returns>执行sql后受到影响的行数</returns>
 		public int ExeDMLSegment(string sql,OleDbTransaction tran)
 		{
-			int i;
 			OleDbCommand oc=new OleDbCommand(sql,this.accessCn,tran);
 			try
 			{
-				i=oc.ExecuteNonQuery();
-				return i;
+				return oc.ExecuteNonQuery();
 			}
 			catch(Exception exp)
 			{
@@ -376,11 +374,11 @@ namespace AccessFunctionIISimple
 		public bool Update(string tableName,DataTable aTable,OleDbTransaction tran)
 		{
 			OleDbDataAdapter da=new OleDbDataAdapter("Select * From "+tableName+" Where 1=2",this.accessCn);
-			OleDbCommandBuilder olOleDbCommandBuilder=new OleDbCommandBuilder(da);
+			OleDbCommandBuilder commandBuilder=new OleDbCommandBuilder(da);
 			da.SelectCommand.Transaction=tran;
-			da.UpdateCommand=olOleDbCommandBuilder.GetUpdateCommand();
-			da.InsertCommand=olOleDbCommandBuilder.GetInsertCommand();
-			da.DeleteCommand=olOleDbCommandBuilder.GetDeleteCommand();
+			da.UpdateCommand=commandBuilder.GetUpdateCommand();
+			da.InsertCommand=commandBuilder.GetInsertCommand();
+			da.DeleteCommand=commandBuilder.GetDeleteCommand();
 			try
 			{
 				da.Fill(new DataTable());
@@ -513,7 +511,7 @@ namespace AccessFunctionIISimple
 		public bool Update(string tableName,DataTable aTable)
 		{
 			OleDbDataAdapter da=new OleDbDataAdapter("Select * From "+tableName+" Where 1=2",this.accessCn);
-			OleDbCommandBuilder olOleDbCommandBuilder=new OleDbCommandBuilder(da);
+			OleDbCommandBuilder commandBuilder=new OleDbCommandBuilder(da);
 			try
 			{
 				OpenDataBase();
