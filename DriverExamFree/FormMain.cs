@@ -140,11 +140,11 @@ namespace DriverExamFree
 		#endregion
 
 		#region "方法"
-		private void CheckAnswer(string chooesAnswer)
+		private void CheckAnswer(string chosenAnswer)
 		{
 			if(this.labelTime.Visible==false)
 			{
-				if(chooesAnswer==nowAns)
+				if(chosenAnswer==nowAns)
 				{
 					this.labelResult.Text="正确";
 				}
@@ -155,7 +155,7 @@ namespace DriverExamFree
 			}
 			else
 			{
-				this.answer[this.questionIndx,0]=chooesAnswer;
+				this.answer[this.questionIndx,0]=chosenAnswer;
 				this.answer[this.questionIndx,1]=this.nowAns;
 			}
 			
