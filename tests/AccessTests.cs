@@ -48,7 +48,7 @@ namespace DriverExamFree.Tests
 		}
 
 		[Fact]
-		public void L1_OpensClosesDisposesAndRefusesAMissingFile()
+		public void OpensClosesDisposesAndRefusesAMissingFile()
 		{
 			this.access.OpenDataBase();
 			Assert.Equal(ConnectionState.Open,this.State());
@@ -63,7 +63,7 @@ namespace DriverExamFree.Tests
 		}
 
 		[Fact]
-		public void L2_GetDataTableWithAndWithoutTransaction()
+		public void GetDataTableWithAndWithoutTransaction()
 		{
 			DataTable table=this.access.GetDataTable("Select * From Question Where QuestionID<=3");
 			Assert.Equal(3,table.Rows.Count);
@@ -79,7 +79,7 @@ namespace DriverExamFree.Tests
 		}
 
 		[Fact]
-		public void L3_GetComputMessageGivesEmptyWhereNoRow()
+		public void GetComputMessageGivesEmptyWhereNoRow()
 		{
 			Assert.Equal("1500",this.access.GetComputMessage("Select Max(QuestionID) From Question"));
 			Assert.Equal("",this.access.GetComputMessage("Select QuestionID From Question Where QuestionID>1500"));
@@ -94,7 +94,7 @@ namespace DriverExamFree.Tests
 		}
 
 		[Fact]
-		public void L4_GetDataReaderClosesTheConnectionWithTheReader()
+		public void GetDataReaderClosesTheConnectionWithTheReader()
 		{
 			var reader=this.access.GetDataReader("Select Question From Question Where QuestionID=1");
 			Assert.True(reader.Read());
@@ -114,7 +114,7 @@ namespace DriverExamFree.Tests
 		}
 
 		[Fact]
-		public void L5_ExeDMLSegmentGivesRowsAffected()
+		public void ExeDMLSegmentGivesRowsAffected()
 		{
 			Assert.Equal(10,this.access.ExeDMLSegment("Update Question Set RightAns=1 Where QuestionID<=10"));
 			Assert.Equal("0",this.access.GetComputMessage("Select Count(*) From Question Where QuestionID<=10 And RightAns<>1"));
@@ -128,7 +128,7 @@ namespace DriverExamFree.Tests
 		}
 
 		[Fact]
-		public void L6_UpdateWritesAddedChangedAndDeletedRows()
+		public void UpdateWritesAddedChangedAndDeletedRows()
 		{
 			foreach(bool withTransaction in new bool[]{false,true})
 			{
@@ -159,7 +159,7 @@ namespace DriverExamFree.Tests
 		}
 
 		[Fact]
-		public void L7_CommittedWorkStaysRolledBackWorkGoes()
+		public void CommittedWorkStaysRolledBackWorkGoes()
 		{
 			this.access.OpenDataBase();
 			var tran=this.access.GetNewTransaction();
@@ -175,7 +175,7 @@ namespace DriverExamFree.Tests
 		}
 
 		[Fact]
-		public void L8_SetRowStateSetsEveryRowOrThrows()
+		public void SetRowStateSetsEveryRowOrThrows()
 		{
 			DataTable table=this.access.GetDataTable("Select * From Question Where QuestionID<=3");
 			this.access.SetRowState(table,DataRowState.Added);
@@ -186,7 +186,7 @@ namespace DriverExamFree.Tests
 		}
 
 		[Fact]
-		public void L9_DeleteRepeatKeepsOneRowForEachKeyAndPutsTheKey()
+		public void DeleteRepeatKeepsOneRowForEachKeyAndPutsTheKey()
 		{
 			foreach(string tableName in new string[]{"Repeat1","Repeat2"})
 			{
@@ -203,7 +203,7 @@ namespace DriverExamFree.Tests
 		}
 
 		[Fact]
-		public void L10_TableToListViewShowsCaptionsAndShownValues()
+		public void TableToListViewShowsCaptionsAndShownValues()
 		{
 			ListView view=new ListView();
 			this.access.TableToListView(view,this.access.GetDataTable("Select QuestionID,RightAns From Question Where QuestionID<=2"));
@@ -216,7 +216,7 @@ namespace DriverExamFree.Tests
 		}
 
 		[Fact]
-		public void L11_FailingCallWritesTheLogAndThrows()
+		public void FailingCallWritesTheLogAndThrows()
 		{
 			Assert.ThrowsAny<Exception>(()=>this.access.ExeDMLSegment("Delete From NoSuchTable"));
 			Assert.ThrowsAny<Exception>(()=>this.access.GetDataTable("Selec * From Question"));
